@@ -30,8 +30,8 @@ namespace WpfApplication2
 
         private void btnUpdateAxisRange_Click(object sender, RoutedEventArgs e)
         {
-            ((this.RadChart1.VerticalAxis as LinearAxis) as NumericalAxis).Minimum = 1;
-            ((this.RadChart1.VerticalAxis as LinearAxis) as NumericalAxis).Maximum = 91;
+            (this.RadChart1.VerticalAxis as LinearAxis).Minimum = 1;
+            (this.RadChart1.VerticalAxis as LinearAxis).Maximum = 91;
         }
     }
 
