@@ -37,9 +37,9 @@ namespace WpfApplication2
 
     public class ChartData
     {
-        public ChartData(string Title, double? low, double? high, double? open, double? close)
+        public ChartData(string title, double? low, double? high, double? open, double? close)
         {
-            this.Title = Title;
+            this.Title = title;
             this.Low = low;
             this.High = high;
             this.Open = open;
