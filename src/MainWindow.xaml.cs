@@ -20,10 +20,10 @@ namespace WpfApplication2
 
             var series = new CandlestickSeries();
             series.CategoryBinding = new PropertyNameDataPointBinding { PropertyName = "Title" };
-            series.LowBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = selector => selector.Low };
-            series.HighBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = selector => selector.High };
-            series.OpenBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = selector => selector.Open };
-            series.CloseBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = selector => selector.Close };
+            series.LowBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = item => item.Low };
+            series.HighBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = item => item.High };
+            series.OpenBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = item => item.Open };
+            series.CloseBinding = new GenericDataPointBinding<ChartData, double?> { ValueSelector = item => item.Close };
             series.ItemsSource = data; 
             RadChart1.Series.Add(series);
         }
